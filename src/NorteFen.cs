@@ -38,6 +38,10 @@ namespace EffectChanger
 
 		private Button RemoveCosmetics;
 
+		private Button BlueTheme;
+
+		private Button YellowTheme;
+
 		/// <summary>
 		/// Lists the same garment identifiers as the static GarmentEffets list further down, so an
 		/// edit to one should be matched in the other. Entries may repeat.
@@ -194,7 +198,7 @@ namespace EffectChanger
 			};
 			process.Start();
 			process.WaitForExit();
-			MessageBox.Show("The theme of the game has been changed to Blue.");
+			MessageBox.Show("The theme of the game has been changed to Yellow.");
 		}
 
 		private void NorteFen_Load(object sender, EventArgs e)
@@ -385,6 +389,8 @@ namespace EffectChanger
 			this.RemoveGarments = new System.Windows.Forms.Button();
 			this.RemoveNobility = new System.Windows.Forms.Button();
 			this.RemoveCosmetics = new System.Windows.Forms.Button();
+			this.BlueTheme = new System.Windows.Forms.Button();
+			this.YellowTheme = new System.Windows.Forms.Button();
 			this.SuspendLayout();
 			// 
 			// Save
@@ -509,11 +515,33 @@ namespace EffectChanger
 			this.RemoveCosmetics.UseVisualStyleBackColor = true;
 			this.RemoveCosmetics.Click += new System.EventHandler(this.RemoveCosmetics_Click);
 			// 
+			// BlueTheme
+			// 
+			this.BlueTheme.Location = new System.Drawing.Point(105, 100);
+			this.BlueTheme.Name = "BlueTheme";
+			this.BlueTheme.Size = new System.Drawing.Size(51, 23);
+			this.BlueTheme.TabIndex = 36;
+			this.BlueTheme.Text = "Blue";
+			this.BlueTheme.UseVisualStyleBackColor = true;
+			this.BlueTheme.Click += new System.EventHandler(this.BlueTheme_Click);
+			// 
+			// YellowTheme
+			// 
+			this.YellowTheme.Location = new System.Drawing.Point(159, 100);
+			this.YellowTheme.Name = "YellowTheme";
+			this.YellowTheme.Size = new System.Drawing.Size(51, 23);
+			this.YellowTheme.TabIndex = 37;
+			this.YellowTheme.Text = "Yellow";
+			this.YellowTheme.UseVisualStyleBackColor = true;
+			this.YellowTheme.Click += new System.EventHandler(this.YellowTheme_Click);
+			// 
 			// NorteFen
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(310, 145);
+			this.Controls.Add(this.YellowTheme);
+			this.Controls.Add(this.BlueTheme);
 			this.Controls.Add(this.RemoveCosmetics);
 			this.Controls.Add(this.RemoveNobility);
 			this.Controls.Add(this.RemoveGarments);
