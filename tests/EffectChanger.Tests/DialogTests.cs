@@ -77,7 +77,6 @@ namespace EffectChanger.Tests
         [InlineData(typeof(MouseChanger))]
         public void CloseClosesTheDialog(Type dialog)
         {
-            using (new Game())
             using (Form form = (Form)Activator.CreateInstance(dialog))
             {
                 form.Show();

@@ -62,10 +62,7 @@ namespace EffectChanger.Tests
         [Fact]
         public void CloseExits()
         {
-            using (new Game())
-            {
-                Assert.Empty(ClickAndExit("Close"));
-            }
+            Assert.Empty(ClickAndExit("Close"));
         }
 
         [Fact]
@@ -162,10 +159,7 @@ namespace EffectChanger.Tests
         [InlineData("button1", "Game CountEffects")]
         public void ToolButtonsOpenTheirDialogOverTheMainWindow(string button, string title)
         {
-            using (new Game())
-            {
-                Assert.Equal(new[] { title + " over NorteFen Effect Changer" }, Click(button));
-            }
+            Assert.Equal(new[] { title + " over NorteFen Effect Changer" }, Click(button));
         }
 
         [Fact]
