@@ -5,7 +5,7 @@
 set -eu
 stubs=$(cd "$(dirname "$0")" && pwd)
 mkdir -p "$1" && cd "$1"
-mkdir -p ini data/pic/Shadow data/cursor c3/effect/CountB/Count
+mkdir -p ini data/pic/Shadow data/cursor
 put() { echo "$2" > "$1"; }
 put ini/c3.wdb c3; put ini/c31.wdb c31; put ini/c3.wdb.bak c3.bak
 for f in Nationality Nationality-Full Nationality-Empty Cn_Res Cn_Res-Title Cn_Res-NoTitle \
