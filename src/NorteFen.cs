@@ -180,6 +180,7 @@ namespace EffectChanger
 			// Waiting keeps the UI thread blocked until the tool exits, so the confirmation only
 			// appears after the change has been applied.
 			process.WaitForExit();
+			process.Dispose();
 			MessageBox.Show("The theme of the game has been changed to Blue.");
 		}
 
@@ -198,6 +199,7 @@ namespace EffectChanger
 			};
 			process.Start();
 			process.WaitForExit();
+			process.Dispose();
 			MessageBox.Show("The theme of the game has been changed to Yellow.");
 		}
 
@@ -246,7 +248,6 @@ namespace EffectChanger
 				// StreamWriter constructor truncates the file, so reading afterwards would find it
 				// empty.
 				List<string> lines = new List<string>(File.ReadAllLines("ini\\Action3DEffect.ini"));
-				StreamWriter sw = new StreamWriter("ini\\Action3DEffect.ini");
 				// Holds the surviving lines in their original order. The Contains checks make this
 				// a first-occurrence filter, so a repeated line is written only once.
 				List<string> ls = new List<string>();
@@ -267,10 +268,11 @@ namespace EffectChanger
 							// unchanged.
 							if (split.Length > 2)
 							{
-								// The bounds are inclusive, and the third field must parse as an
-								// unsigned integer. For example, "a.b.180", "a.b.200" and
-								// "a.b.0190" are dropped, while "a.b.179" and "a.b.201" are kept.
-								if (uint.Parse(split[2]) >= 180 && uint.Parse(split[2]) <= 200)
+								// The bounds are inclusive, and a third field that is not an
+								// unsigned integer is out of range. For example, "a.b.180", "a.b.200"
+								// and "a.b.0190" are dropped, while "a.b.179", "a.b.201" and "a.b.x"
+								// are kept.
+								if (uint.TryParse(split[2], out uint number) && number >= 180 && number <= 200)
 								{
 
 								}
@@ -285,6 +287,7 @@ namespace EffectChanger
 					}
 				}
 				// The kept lines are written back in their original relative order.
+				StreamWriter sw = new StreamWriter("ini\\Action3DEffect.ini");
 				foreach (var line in ls)
 				{
 					sw.WriteLine(line);
@@ -319,7 +322,6 @@ namespace EffectChanger
             {
                 // The file is read fully before the writer truncates it. See RemoveGarments_Click.
                 List<string> lines = new List<string>(File.ReadAllLines("ini\\Action3DEffect.ini"));
-                StreamWriter sw = new StreamWriter("ini\\Action3DEffect.ini");
                 List<string> ls = new List<string>();
                 foreach (var line in lines)
                 {
@@ -333,10 +335,11 @@ namespace EffectChanger
 							// Lines with fewer than three dot-separated fields are kept unchanged.
 							if (split.Length > 2)
 							{
-								// The bounds are inclusive, and the third field must parse as an
-								// unsigned integer. For example, "a.b.350" and "a.b.390" are
-								// dropped, while "a.b.349" and "a.b.391" are kept.
-								if (uint.Parse(split[2]) >= 350 && uint.Parse(split[2]) <= 390)
+								// The bounds are inclusive, and a third field that is not an
+								// unsigned integer is out of range. For example, "a.b.350" and
+								// "a.b.390" are dropped, while "a.b.349", "a.b.391" and "a.b.x" are
+								// kept.
+								if (uint.TryParse(split[2], out uint number) && number >= 350 && number <= 390)
 								{
 
 								}
@@ -352,6 +355,7 @@ namespace EffectChanger
                 }
                 // The surviving lines are written back in their original order, then flushed and
                 // closed before the confirmation.
+                StreamWriter sw = new StreamWriter("ini\\Action3DEffect.ini");
                 foreach (var line in ls)
                 {
                     sw.WriteLine(line);
@@ -1117,7 +1121,7 @@ namespace EffectChanger
 
 		public static List<string> StrandedMonster = new List<string>
 		{
-			"zf2-e093","arc-2","sector-4","sector-2","zf2-e001,sector"
+			"zf2-e093","arc-2","sector-4","sector-2","zf2-e001","sector"
 		};
 
 		public static List<string> Strike = new List<string>

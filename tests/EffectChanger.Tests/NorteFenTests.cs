@@ -128,7 +128,8 @@ namespace EffectChanger.Tests
 
         /// <summary>
         /// The bounds are inclusive; blank and repeated lines go; lines with fewer than three
-        /// fields stay, and so do numbers of the other filter's range.
+        /// fields or a third field that is no number stay, and so do numbers of the other filter's
+        /// range.
         /// </summary>
         [Theory]
         [InlineData("RemoveGarments", "Garments has been removed.", "a.b.180", "a.b.200", "a.b.179", "a.b.201", "a.b.370")]
@@ -137,9 +138,9 @@ namespace EffectChanger.Tests
         {
             using (Game game = new Game())
             {
-                game.PutActionIni("name", low, below, "", high, above, below, other, "a.b");
+                game.PutActionIni("name", low, below, "", high, above, below, other, "a.b", "a.b.x");
                 Assert.Equal(new[] { message }, Click(button));
-                Assert.Equal(new[] { "name", below, above, other, "a.b" }, File.ReadAllLines(Path.Combine(game.Dir, "ini/Action3DEffect.ini")));
+                Assert.Equal(new[] { "name", below, above, other, "a.b", "a.b.x" }, File.ReadAllLines(Path.Combine(game.Dir, "ini/Action3DEffect.ini")));
             }
         }
 
