@@ -69,11 +69,11 @@ namespace EffectChanger
         {
             // Holds the selected item's text, not a number. Comparisons are exact and
             // case-sensitive against the names added in InitializeComponent.
-            string Index = this.CountList.Items[this.CountList.SelectedIndex].ToString();
+            string selectedValue = this.CountList.Items[this.CountList.SelectedIndex].ToString();
             // Each list item maps to the resource with the same number and an underscore, e.g.
             // "Count-4" to Resources.Count_4. A text with no branch leaves the previous preview in
             // place.
-            if (Index == "Count-1")
+            if (selectedValue == "Count-1")
             {
                 // new Bitmap(image) draws into a new bitmap, so the PictureBox gets its own object
                 // rather than the one returned by the resource property.
@@ -83,49 +83,49 @@ namespace EffectChanger
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.CountImage.Image = img;
             }
-            else if (Index == "Count-2")
+            else if (selectedValue == "Count-2")
             {
                 Bitmap img = new Bitmap(Resources.Count_2);
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.CountImage.Image = img;
             }
-            else if (Index == "Count-3")
+            else if (selectedValue == "Count-3")
             {
                 Bitmap img = new Bitmap(Resources.Count_3);
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.CountImage.Image = img;
             }
-            else if (Index == "Count-4")
+            else if (selectedValue == "Count-4")
             {
                 Bitmap img = new Bitmap(Resources.Count_4);
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.CountImage.Image = img;
             }
-            else if (Index == "Count-5")
+            else if (selectedValue == "Count-5")
             {
                 Bitmap img = new Bitmap(Resources.Count_5);
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.CountImage.Image = img;
             }
-            else if (Index == "Count-6")
+            else if (selectedValue == "Count-6")
             {
                 Bitmap img = new Bitmap(Resources.Count_6);
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.CountImage.Image = img;
             }
-            else if (Index == "Count-7")
+            else if (selectedValue == "Count-7")
             {
                 Bitmap img = new Bitmap(Resources.Count_7);
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.CountImage.Image = img;
             }
-            else if (Index == "Count-8")
+            else if (selectedValue == "Count-8")
             {
                 Bitmap img = new Bitmap(Resources.Count_8);
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
                 this.CountImage.Image = img;
             }
-            else if (Index == "Count-9")
+            else if (selectedValue == "Count-9")
             {
                 Bitmap img = new Bitmap(Resources.Count_9);
                 this.CountImage.SizeMode = PictureBoxSizeMode.StretchImage;
@@ -143,10 +143,10 @@ namespace EffectChanger
             // Needs an item selected: Items[-1] throws ArgumentOutOfRangeException. The
             // constructor selects "Count-1" and a DropDownList cannot be cleared, so SelectedIndex
             // is 0 to 8 here.
-            string index = this.CountList.Items[this.CountList.SelectedIndex].ToString();
+            string selectedValue = this.CountList.Items[this.CountList.SelectedIndex].ToString();
             // The item text is the style folder name under CountB. A branch, its folder and its
             // list item must be renamed together; each set is ten files, countb0 to countb9.
-            if (index == "Count-1")
+            if (selectedValue == "Count-1")
             {
                 // Paths are built from the process working directory, not the executable's folder,
                 // so the form only finds the client files when launched with the client folder as
@@ -189,7 +189,7 @@ namespace EffectChanger
                 string file9 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb9.dds";
                 File.Copy(file9_0, file9, true);
             }
-            else if (index == "Count-2")
+            else if (selectedValue == "Count-2")
             {
                 string file0_0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\Count-2\\countb0.dds";
                 string file0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb0.dds";
@@ -222,7 +222,7 @@ namespace EffectChanger
                 string file9 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb9.dds";
                 File.Copy(file9_0, file9, true);
             }
-            else if (index == "Count-3")
+            else if (selectedValue == "Count-3")
             {
                 string file0_0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\Count-3\\countb0.dds";
                 string file0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb0.dds";
@@ -255,7 +255,7 @@ namespace EffectChanger
                 string file9 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb9.dds";
                 File.Copy(file9_0, file9, true);
             }
-            else if (index == "Count-4")
+            else if (selectedValue == "Count-4")
             {
                 string file0_0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\Count-4\\countb0.dds";
                 string file0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb0.dds";
@@ -288,7 +288,7 @@ namespace EffectChanger
                 string file9 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb9.dds";
                 File.Copy(file9_0, file9, true);
             }
-            else if (index == "Count-5")
+            else if (selectedValue == "Count-5")
             {
                 string file0_0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\Count-5\\countb0.dds";
                 string file0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb0.dds";
@@ -321,7 +321,7 @@ namespace EffectChanger
                 string file9 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb9.dds";
                 File.Copy(file9_0, file9, true);
             }
-            else if (index == "Count-6")
+            else if (selectedValue == "Count-6")
             {
                 string file0_0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\Count-6\\countb0.dds";
                 string file0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb0.dds";
@@ -354,7 +354,7 @@ namespace EffectChanger
                 string file9 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb9.dds";
                 File.Copy(file9_0, file9, true);
             }
-            else if (index == "Count-7")
+            else if (selectedValue == "Count-7")
             {
                 string file0_0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\Count-7\\countb0.dds";
                 string file0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb0.dds";
@@ -387,7 +387,7 @@ namespace EffectChanger
                 string file9 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb9.dds";
                 File.Copy(file9_0, file9, true);
             }
-            else if (index == "Count-8")
+            else if (selectedValue == "Count-8")
             {
                 string file0_0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\Count-8\\countb0.dds";
                 string file0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb0.dds";
@@ -420,7 +420,7 @@ namespace EffectChanger
                 string file9 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb9.dds";
                 File.Copy(file9_0, file9, true);
             }
-            else if (index == "Count-9")
+            else if (selectedValue == "Count-9")
             {
                 string file0_0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\Count-9\\countb0.dds";
                 string file0 = Environment.CurrentDirectory + "\\c3\\effect\\CountB\\countb0.dds";

@@ -26,7 +26,7 @@ namespace EffectChanger
 
 		private Button MouseChanger;
 
-		private Button button1;
+		private Button CountEffects;
 
 		private Button RemoveFlags;
 
@@ -157,7 +157,7 @@ namespace EffectChanger
 			new MouseChanger().ShowDialog(this);
 		}
 
-		private void button1_Click(object sender, EventArgs e)
+		private void CountEffects_Click(object sender, EventArgs e)
 		{
 			new CountEffects().ShowDialog(this);
 		}
@@ -387,7 +387,7 @@ namespace EffectChanger
 			this.NorteFenWebsite = new System.Windows.Forms.LinkLabel();
 			this.ShadowMaker = new System.Windows.Forms.Button();
 			this.MouseChanger = new System.Windows.Forms.Button();
-			this.button1 = new System.Windows.Forms.Button();
+			this.CountEffects = new System.Windows.Forms.Button();
 			this.RemoveFlags = new System.Windows.Forms.Button();
 			this.RemoveTitles = new System.Windows.Forms.Button();
 			this.RemoveGarments = new System.Windows.Forms.Button();
@@ -459,15 +459,15 @@ namespace EffectChanger
 			this.MouseChanger.UseVisualStyleBackColor = true;
 			this.MouseChanger.Click += new System.EventHandler(this.MouseChanger_Click);
 			// 
-			// button1
+			// CountEffects
 			// 
-			this.button1.Location = new System.Drawing.Point(216, 12);
-			this.button1.Name = "button1";
-			this.button1.Size = new System.Drawing.Size(88, 23);
-			this.button1.TabIndex = 30;
-			this.button1.Text = "CountEffects";
-			this.button1.UseVisualStyleBackColor = true;
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.CountEffects.Location = new System.Drawing.Point(216, 12);
+			this.CountEffects.Name = "CountEffects";
+			this.CountEffects.Size = new System.Drawing.Size(88, 23);
+			this.CountEffects.TabIndex = 30;
+			this.CountEffects.Text = "CountEffects";
+			this.CountEffects.UseVisualStyleBackColor = true;
+			this.CountEffects.Click += new System.EventHandler(this.CountEffects_Click);
 			// 
 			// RemoveFlags
 			// 
@@ -551,7 +551,7 @@ namespace EffectChanger
 			this.Controls.Add(this.RemoveGarments);
 			this.Controls.Add(this.RemoveFlags);
 			this.Controls.Add(this.RemoveTitles);
-			this.Controls.Add(this.button1);
+			this.Controls.Add(this.CountEffects);
 			this.Controls.Add(this.MouseChanger);
 			this.Controls.Add(this.ShadowMaker);
 			this.Controls.Add(this.NorteFenWebsite);

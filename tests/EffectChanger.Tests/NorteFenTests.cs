@@ -157,7 +157,7 @@ namespace EffectChanger.Tests
         [Theory]
         [InlineData("ShadowMaker", "Brightvale ShadowMaker")]
         [InlineData("MouseChanger", "Game MouseChanger")]
-        [InlineData("button1", "Game CountEffects")]
+        [InlineData("CountEffects", "Game CountEffects")]
         public void ToolButtonsOpenTheirDialogOverTheMainWindow(string button, string title)
         {
             Assert.Equal(new[] { title + " over NorteFen Effect Changer" }, Click(button));
